@@ -138,6 +138,9 @@ namespace ReSZizer
             {
                 DisableUIButtons();
                 List<string> inputs = new List<string>(arguments);
+                // The worker's BeginInvoke calls need the window handle, which Show would create
+                // only after this constructor returns.
+                CreateHandle();
                 bgw_DragDrop.RunWorkerAsync(inputs);
             }
         }
