@@ -43,6 +43,7 @@ namespace ReSZizer.Tests
 
                     Assert.False(controller.InitialCheckIn());
                     controller.ProcessInitalCheckIn();
+                    Settings.Default.Reload();
                     Assert.True(controller.InitialCheckIn());
                     Assert.Single(File.ReadAllLines(log));
                 }
