@@ -34,6 +34,7 @@ namespace ReSZizer.Tests
                     server.StandardOutput.ReadLine(); // "Listening on ..."
                     Settings.Default["ServerUrl"] = "http://localhost:" + port + "/";
                     Settings.Default.CheckedIn = false;
+                    Settings.Default.Save();
                     controller_Main controller = new controller_Main();
 
                     Assert.True(controller.CheckForInternetConnection());
