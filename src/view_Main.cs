@@ -132,12 +132,11 @@ namespace ReSZizer
             String[] arguments = Environment.GetCommandLineArgs();
 
             // GetCommandLineArgs puts the executable path first, so a length of 2 means exactly
-            // one path was passed in. The whole array, executable path included, goes to the
-            // worker as the entry list.
+            // one path was passed in. Only that path goes to the worker as the entry list.
             if (arguments.Length == 2)
             {
                 DisableUIButtons();
-                List<string> inputs = new List<string>(arguments);
+                List<string> inputs = new List<string> { arguments[1] };
                 // The worker's BeginInvoke calls need the window handle, which Show would create
                 // only after this constructor returns.
                 CreateHandle();
@@ -217,6 +216,10 @@ namespace ReSZizer
         private void bgw_DragDrop_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             EnableUIButtons();
+            if (e.Error != null)
+            {
+                MessageBox.Show("Loading stopped: " + e.Error.Message, "Loading failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             if (controller_main.GetFilePathListCount() > 0)
             {
 

@@ -72,6 +72,13 @@ namespace ReSZizer.Tests
             Assert.Equal(new[] { copy }, results);
             Assert.True(controller.SortFileList(new List<string> { copy }).Count == 1, "the result is a PDF");
             Assert.True(new FileInfo(copy).Length <= new FileInfo(pdf).Length);
+
+            // A tmp.pdf of the user's beside an original compressed in place is left as it was
+            string mine = MakePdf(Path.GetDirectoryName(pdf), "tmp.pdf");
+            byte[] before = File.ReadAllBytes(mine);
+            controller.Overwrite = true;
+            controller.ProcessFile(pdf);
+            Assert.Equal(before, File.ReadAllBytes(mine));
         }
 
         [Fact]

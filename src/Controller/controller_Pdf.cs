@@ -78,10 +78,11 @@ namespace ReSZizer.Controller {
             string fileName = Path.GetFileNameWithoutExtension(path);
             string filePath = Path.GetDirectoryName(path);
             string basename = filePath + "\\" + fileName;
-            var processor = new GhostscriptProcessor(this.version, true);
-            processor.Process(
-                    CreateTestArgs(path, basename + "_Page_%01d.jpg")
-                );
+            using (var processor = new GhostscriptProcessor(this.version, true)) {
+                processor.Process(
+                        CreateTestArgs(path, basename + "_Page_%01d.jpg")
+                    );
+            }
             List<String> paths = new List<String>();
             GhostscriptRasterizer gr = null;
             using (gr = new GhostscriptRasterizer()) {
@@ -99,9 +100,9 @@ namespace ReSZizer.Controller {
         public void CompressPDF(string inputPath) {
             string fileName = Path.GetFileNameWithoutExtension(inputPath);
             string filePath = Path.GetDirectoryName(inputPath);
-            // Output goes to tmp.pdf in the input's own folder and is renamed over the input once
-            // Ghostscript returns.
-            string outputPath = Path.Combine(filePath, "tmp.pdf");
+            // Output goes to a randomly named file in the input's own folder, so no file there is
+            // written over, and is renamed over the input once Ghostscript returns.
+            string outputPath = Path.Combine(filePath, Path.GetRandomFileName());
             List<string> args = new List<string>();
             args.Add("-q");
             args.Add("-dNOPAUSE");
@@ -127,8 +128,9 @@ namespace ReSZizer.Controller {
             args.Add("-sOutputFile=" + outputPath);
             args.Add("-f" + inputPath);
 
-            var processor = new GhostscriptProcessor(this.version, true);
-            processor.Process(args.ToArray());
+            using (var processor = new GhostscriptProcessor(this.version, true)) {
+                processor.Process(args.ToArray());
+            }
 
             File.Delete(inputPath);
             // The original is deleted first because File.Move does not overwrite an existing file;

@@ -48,7 +48,7 @@ namespace Ghostscript.NET
 
 namespace Ghostscript.NET.Processor
 {
-    public class GhostscriptProcessor
+    public class GhostscriptProcessor : IDisposable
     {
         public GhostscriptProcessor(GhostscriptVersionInfo version, bool fromMemory)
         {
@@ -57,6 +57,11 @@ namespace Ghostscript.NET.Processor
         public void Process(string[] args)
         {
             GhostscriptVersionInfo.Run(args);
+        }
+
+        // Each gs run ends with its own process, so there is nothing left to release.
+        public void Dispose()
+        {
         }
     }
 }
