@@ -29,17 +29,17 @@ namespace ReSZizer.Controller {
         /// <returns></returns>
         public bool IsValidPDF(string path) {
             var fileBytes = File.ReadAllBytes(path);
-            var pattern1 = new byte[] { 0x25, 0x50, 0x44, 0x46 };
+            var pdfSignature = new byte[] { 0x25, 0x50, 0x44, 0x46 };
             // Take yields fewer bytes on a file shorter than the signature, so an empty or tiny
             // file compares unequal and returns false.
-            if (pattern1.SequenceEqual(fileBytes.Take(pattern1.Length))) {
+            if (pdfSignature.SequenceEqual(fileBytes.Take(pdfSignature.Length))) {
                 return true;
             } else {
                 return false;
             }
         }
 
-        private string[] CreateTestArgs(string inputPath,string outputPath) {
+        private string[] CreateJpegArgs(string inputPath,string outputPath) {
             List<String> args = new List<string>();
 
             args.Add("-dUseCropBox");
@@ -80,7 +80,7 @@ namespace ReSZizer.Controller {
             string basename = filePath + "\\" + fileName;
             using (var processor = new GhostscriptProcessor(this.version, true)) {
                 processor.Process(
-                        CreateTestArgs(path, basename + "_Page_%01d.jpg")
+                        CreateJpegArgs(path, basename + "_Page_%01d.jpg")
                     );
             }
             List<String> paths = new List<String>();
