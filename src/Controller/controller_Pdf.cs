@@ -84,8 +84,7 @@ namespace ReSZizer.Controller {
                     );
             }
             List<String> paths = new List<String>();
-            GhostscriptRasterizer gr = null;
-            using (gr = new GhostscriptRasterizer()) {
+            using (var gr = new GhostscriptRasterizer()) {
                 gr.Open(path, this.version, false);
                 // Page paths are rebuilt from the page count rather than read from disk. They
                 // follow the %01d pattern, numbered from 1 with no zero padding, so page 10 is
