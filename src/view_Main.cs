@@ -63,7 +63,7 @@ namespace ReSZizer
 
             // UpdateComboBox, UpdateStatus and UpdateFileCount all branch on SelectedPage, so it
             // has to be set before any of them run.
-            controller_main.SelectedPage = tabControl1.SelectedTab.Name.ToString();
+            controller_main.SelectedPage = tabControl1.SelectedTab.Name;
             // The tab control uses TabSizeMode.Fixed, so every tab header gets this size whatever
             // its text.
             tabControl1.ItemSize = new System.Drawing.Size(90, 20);
@@ -295,13 +295,13 @@ namespace ReSZizer
                 }
                 else
                 {
-                    controller_main.CustomDimensions[1] = 0; ;
+                    controller_main.CustomDimensions[1] = 0;
                 }
             }
 
             // Only the image page sends the profile to SetJobDimensions. The PDF and Docx pages
             // skip it.
-            if (tabControl1.TabPages[tabControl1.SelectedIndex].Name.ToString() != "tab_PDF" && tabControl1.TabPages[tabControl1.SelectedIndex].Name.ToString() != "tab_Docx")
+            if (tabControl1.TabPages[tabControl1.SelectedIndex].Name != "tab_PDF" && tabControl1.TabPages[tabControl1.SelectedIndex].Name != "tab_Docx")
             { // PDF and Docx don't need max W or H settings
                 controller_main.SetJobDimensions(cmb_profiles.SelectedItem.ToString());
             }
@@ -315,7 +315,7 @@ namespace ReSZizer
 
             // The page is set again from the tab that is actually selected, so the controller's
             // page matches what is shown while the job runs.
-            controller_main.SelectedPage = tabControl1.TabPages[tabControl1.SelectedIndex].Name.ToString();
+            controller_main.SelectedPage = tabControl1.TabPages[tabControl1.SelectedIndex].Name;
 
             UpdateComboBox();
 
@@ -559,7 +559,7 @@ namespace ReSZizer
         /// </summary>
         private void tabControl1_Selected(object sender, TabControlEventArgs e)
         {
-            controller_main.SelectedPage = e.TabPage.Name.ToString(); // PASS IN SELECTED TAB NAME INTO CONTROLLER
+            controller_main.SelectedPage = e.TabPage.Name; // PASS IN SELECTED TAB NAME INTO CONTROLLER
             UpdateComboBox();
             UpdateFileCount();
         }
